@@ -58,7 +58,6 @@ namespace DXEdit_gui
                     MessageBox.Show("Please select another file...",
                                 "Wrong file format!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                    return;
                 }
                 
             }
