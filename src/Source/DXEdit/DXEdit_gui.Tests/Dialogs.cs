@@ -12,12 +12,12 @@ namespace DXEdit_gui.Tests
     /// <summary>
     /// Answers the modal windows that a click opens, one step a window, from a timer that ticks inside
     /// their message loops; each step is posted to the loop, since Mono's timer does not tick again while
-    /// a step inside its tick opens another window. Seen keeps the title and message of each window answered; a window that no
-    /// step is left for is closed and kept in Seen too.
+    /// a step inside its tick opens another window. Done returns the title and message of each window
+    /// answered; a window that no step is left for is closed and returned too.
     /// </summary>
     class Dialogs
     {
-        public readonly List<string> Seen = new List<string>();
+        readonly List<string> seen = new List<string>();
         readonly Queue<Action<Form>> steps;
         readonly Timer timer = new Timer { Interval = 50 };
         bool posted;
@@ -33,7 +33,7 @@ namespace DXEdit_gui.Tests
                     return;
                 }
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                Seen.Add(dialog.Text + (message == null ? "" : ": " + message.GetValue(dialog)));
+                seen.Add(dialog.Text + (message == null ? "" : ": " + message.GetValue(dialog)));
                 if (steps.Count == 0)
                 {
                     dialog.Close();
@@ -47,11 +47,11 @@ namespace DXEdit_gui.Tests
         }
 
         /// <summary>Stops answering; returns what was seen.</summary>
-        public List<string> Done()
+        public string[] Done()
         {
             timer.Stop();
             timer.Dispose();
-            return Seen;
+            return seen.ToArray();
         }
 
         public static Control Find(Control parent, Func<Control, bool> match)

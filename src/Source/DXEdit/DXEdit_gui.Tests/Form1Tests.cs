@@ -56,7 +56,7 @@ namespace DXEdit_gui.Tests
             Dialogs dialogs = new Dialogs(form, answers);
             ToolStripMenuItem top = form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == menu);
             (item == null ? top : top.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == item)).PerformClick();
-            return dialogs.Done().ToArray();
+            return dialogs.Done();
         }
 
         string[] DoubleClick(int row, params Action<Form>[] answers)
@@ -65,7 +65,7 @@ namespace DXEdit_gui.Tests
             Dialogs dialogs = new Dialogs(form, answers);
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(List, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
-            return dialogs.Done().ToArray();
+            return dialogs.Done();
         }
 
         /// <summary>Writes a SETxxx.bin file of the given objects (rows without ID).</summary>
