@@ -54,7 +54,7 @@ namespace DXEdit_gui
             this.clearAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.toolStripStatusObsjCount = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusObsCount = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusSelected = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
@@ -249,7 +249,7 @@ namespace DXEdit_gui
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripStatusObsjCount,
+            this.toolStripStatusObsCount,
             this.toolStripStatusSelected});
             this.statusStrip1.Location = new System.Drawing.Point(0, 214);
             this.statusStrip1.Name = "statusStrip1";
@@ -257,11 +257,11 @@ namespace DXEdit_gui
             this.statusStrip1.TabIndex = 5;
             this.statusStrip1.Text = "statusStrip1";
             // 
-            // toolStripStatusObsjCount
+            // toolStripStatusObsCount
             // 
-            this.toolStripStatusObsjCount.Name = "toolStripStatusObsjCount";
-            this.toolStripStatusObsjCount.Size = new System.Drawing.Size(108, 17);
-            this.toolStripStatusObsjCount.Text = "total objects: 0";
+            this.toolStripStatusObsCount.Name = "toolStripStatusObsCount";
+            this.toolStripStatusObsCount.Size = new System.Drawing.Size(108, 17);
+            this.toolStripStatusObsCount.Text = "total objects: 0";
             // 
             // toolStripStatusSelected
             // 
@@ -319,7 +319,7 @@ namespace DXEdit_gui
         private System.Windows.Forms.ToolStripMenuItem removeSelectedItemsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearAllToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusObsjCount;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusObsCount;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusSelected;
     }
 }

@@ -434,7 +434,7 @@ namespace DXEdit_gui
         }
         void StatsUpdate()
         {
-            toolStripStatusObsjCount.Text = "total objects: " + dxBackup.Count;
+            toolStripStatusObsCount.Text = "total objects: " + dxBackup.Count;
             toolStripStatusSelected.Text = "selected: " + obs_list.SelectedItems.Count;
         }
 
