@@ -179,57 +179,48 @@ namespace DXEdit_gui
                                     f2.XPos, f2.YPos, f2.ZPos, f2.Atr1, f2.Atr2, f2.Atr3);
 
                         //Initializing required fields for non-checked items
-                        byte type = ((DXBlock)dxBackup[index]).type;
-                        byte xrot = ((DXBlock)dxBackup[index]).xrot;
-                        byte yrot = ((DXBlock)dxBackup[index]).yrot;
-                        byte zrot = ((DXBlock)dxBackup[index]).zrot;
-                        float xpos = ((DXBlock)dxBackup[index]).xpos;
-                        float ypos = ((DXBlock)dxBackup[index]).ypos;
-                        float zpos = ((DXBlock)dxBackup[index]).zpos;
-                        float atr1 = ((DXBlock)dxBackup[index]).attrib1;
-                        float atr2 = ((DXBlock)dxBackup[index]).attrib2;
-                        float atr3 = ((DXBlock)dxBackup[index]).attrib3;
+                        DXBlock current = (DXBlock)dxBackup[index];
 
                         //Writing fields
                         if (!f2.checkBox_type.Checked)
                         {
-                            _backup.type = type;
+                            _backup.type = current.type;
                         }
                         if (!f2.checkBox_xrot.Checked)
                         {
-                            _backup.xrot = xrot;
+                            _backup.xrot = current.xrot;
                         }
                         if (!f2.checkBox_yrot.Checked)
                         {
-                            _backup.yrot = yrot;
+                            _backup.yrot = current.yrot;
                         }
                         if (!f2.checkBox_zrot.Checked)
                         {
-                            _backup.zrot = zrot;
+                            _backup.zrot = current.zrot;
                         }
                         if (!f2.checkBox_xpos.Checked)
                         {
-                            _backup.xpos = xpos;
+                            _backup.xpos = current.xpos;
                         }
                         if (!f2.checkBox_ypos.Checked)
                         {
-                            _backup.ypos = ypos;
+                            _backup.ypos = current.ypos;
                         }
                         if (!f2.checkBox_zpos.Checked)
                         {
-                            _backup.zpos = zpos;
+                            _backup.zpos = current.zpos;
                         }
                         if (!f2.checkBox_atr1.Checked)
                         {
-                            _backup.attrib1 = atr1;
+                            _backup.attrib1 = current.attrib1;
                         }
                         if (!f2.checkBox_atr2.Checked)
                         {
-                            _backup.attrib2 = atr2;
+                            _backup.attrib2 = current.attrib2;
                         }
                         if (!f2.checkBox_atr3.Checked)
                         {
-                            _backup.attrib3 = atr3;
+                            _backup.attrib3 = current.attrib3;
                         }
 
                         //Writing to the array
@@ -314,17 +305,9 @@ namespace DXEdit_gui
                 DXBlock[] dxrefresh = new DXBlock[dxBackup.Count];
                 for (int i = 0; i < dxBackup.Count; i++)
                 {
-                    byte type = ((DXBlock)dxBackup[i]).type;
-                    byte xrot = ((DXBlock)dxBackup[i]).xrot;
-                    byte yrot = ((DXBlock)dxBackup[i]).yrot;
-                    byte zrot = ((DXBlock)dxBackup[i]).zrot;
-                    float xpos = ((DXBlock)dxBackup[i]).xpos;
-                    float ypos = ((DXBlock)dxBackup[i]).ypos;
-                    float zpos = ((DXBlock)dxBackup[i]).zpos;
-                    float atr1 = ((DXBlock)dxBackup[i]).attrib1;
-                    float atr2 = ((DXBlock)dxBackup[i]).attrib2;
-                    float atr3 = ((DXBlock)dxBackup[i]).attrib3;
-                    dxrefresh[i] = new DXBlock(type, xrot, yrot, zrot, xpos, ypos, zpos, atr1, atr2, atr3);
+                    DXBlock block = (DXBlock)dxBackup[i];
+                    dxrefresh[i] = new DXBlock(block.type, block.xrot, block.yrot, block.zrot, block.xpos,
+                                    block.ypos, block.zpos, block.attrib1, block.attrib2, block.attrib3);
 
                     ListViewItem item = new ListViewItem(i.ToString());
                     item.SubItems.Add(dxrefresh[i].type.ToString());
@@ -386,17 +369,9 @@ namespace DXEdit_gui
             DXBlock[] outBlocks = new DXBlock[dxBackup.Count];
             for (int i = 0; i < dxBackup.Count; i++)
             {
-                byte type = ((DXBlock)dxBackup[i]).type;
-                byte xrot = ((DXBlock)dxBackup[i]).xrot;
-                byte yrot = ((DXBlock)dxBackup[i]).yrot;
-                byte zrot = ((DXBlock)dxBackup[i]).zrot;
-                float xpos = ((DXBlock)dxBackup[i]).xpos;
-                float ypos = ((DXBlock)dxBackup[i]).ypos;
-                float zpos = ((DXBlock)dxBackup[i]).zpos;
-                float atr1 = ((DXBlock)dxBackup[i]).attrib1;
-                float atr2 = ((DXBlock)dxBackup[i]).attrib2;
-                float atr3 = ((DXBlock)dxBackup[i]).attrib3;
-                outBlocks[i] = new DXBlock(type, xrot, yrot, zrot, xpos, ypos, zpos, atr1, atr2, atr3);
+                DXBlock block = (DXBlock)dxBackup[i];
+                outBlocks[i] = new DXBlock(block.type, block.xrot, block.yrot, block.zrot, block.xpos,
+                                block.ypos, block.zpos, block.attrib1, block.attrib2, block.attrib3);
             }
 
             //Saving
